@@ -86,6 +86,23 @@ namespace Polar.Tests {
 		}
 
 		[Fact]
+		public void Fitting_StaysBetweenMinAndMax_AndOnlyWhileSizeToFitIsOn ()
+		{
+			var view = new AutofitTextView (new Activity ());
+			view.MaxTextSize = 40;
+			view.SetMinTextSize (12);
+			view.Layout (0, 0, 200, 50);
+
+			view.Text = "Hi";
+			Assert.Equal (40, view.TextSize);
+			view.Text = new string ('x', 60);
+			Assert.Equal (12, view.TextSize);
+			view.SizeToFit = false;
+			view.Text = "Hi";
+			Assert.Equal (12, view.TextSize);
+		}
+
+		[Fact]
 		public void SubclassCalls_TakeTheNonvirtualPath_AndGiveWhatTheExactTypeGives ()
 		{
 			var context = new Activity ();

@@ -123,6 +123,15 @@ namespace Polar.Tests {
 		}
 
 		[Fact]
+		public void TheInvoker_RefusesAJavaObjectThatIsNoSlidingActivity ()
+		{
+			var view = new View (new Activity ());
+
+			var error = Assert.Throws<InvalidCastException> (() => global::Java.Lang.Object.GetObject<ISlidingActivityBase> (view.Handle, JniHandleOwnership.DoNotTransfer));
+			Assert.Contains ("android.view.View", error.Message);
+		}
+
+		[Fact]
 		public void ExactTypeAndAppSubclass_ReachTheSameJavaMethods ()
 		{
 			var exact = new SlidingActivity ();

@@ -85,8 +85,8 @@ namespace Android.Views.Animations {
 namespace Android.Widget {
 	[Register ("android/widget/TextView", DoNotGenerateAcw=true)]
 	public class TextView : Android.Views.View {
-		internal static IntPtr java_class_handle;
-		internal static IntPtr class_ref {
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
 			get { return JNIEnv.FindClass ("android/widget/TextView", ref java_class_handle); }
 		}
 

@@ -92,7 +92,7 @@ namespace Java.Lang {
 				type = typeof (T);
 			if (type.IsInterface)
 				type = type.Assembly.GetType (type.FullName + "Invoker", true);
-			return (T) Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object [] { handle, transfer }, null);
+			return (T) Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DoNotWrapExceptions, null, new object [] { handle, transfer }, null);
 		}
 	}
 }

@@ -1,6 +1,5 @@
 // Java side (the phone), a small working replacement of the Android framework classes that the
 // project's jobs reach: android.content, android.os, android.util and android.app.
-using System.Collections.Generic;
 using android.content;
 using android.os;
 using android.util;

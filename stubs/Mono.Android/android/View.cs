@@ -13,7 +13,6 @@ namespace android.view {
 		int id = -1;
 		int left, top, right, bottom, scrollX, scrollY;
 		ViewGroup.LayoutParams layoutParams;
-		internal ViewGroup parent;
 
 		public View (Context context)
 		{
@@ -53,8 +52,6 @@ namespace android.view {
 
 		public void setLayoutParams (ViewGroup.LayoutParams layoutParams) => this.layoutParams = layoutParams;
 
-		public ViewGroup getParent () => parent;
-
 		public int getScrollX () => scrollX;
 
 		public int getScrollY () => scrollY;
@@ -78,19 +75,10 @@ namespace android.view {
 		public void addView (View child, LayoutParams layoutParams)
 		{
 			child.setLayoutParams (layoutParams);
-			child.parent = this;
 			children.Add (child);
 		}
 
-		public void removeView (View child)
-		{
-			if (children.Remove (child))
-				child.parent = null;
-		}
-
-		public int getChildCount () => children.Count;
-
-		public View getChildAt (int index) => children [index];
+		public void removeView (View child) => children.Remove (child);
 
 		public class LayoutParams {
 			public const int MATCH_PARENT = -1;
@@ -203,8 +191,6 @@ namespace android.graphics {
 	public class Canvas {
 		public float rotation, pivotX, pivotY, translateX, translateY, scaleX = 1, scaleY = 1;
 		public readonly List<string> drawn = new List<string> ();
-
-		public int getWidth () => 0;
 
 		public int getHeight () => 0;
 
