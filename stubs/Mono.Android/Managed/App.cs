@@ -132,21 +132,17 @@ namespace Android.App {
 		}
 
 		[Register ("callActivityOnCreate", "(Landroid/app/Activity;Landroid/os/Bundle;)V", "")]
-		public unsafe void CallActivityOnCreate (Activity activity, Bundle icicle)
-		{
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (activity);
-			__args [1] = new JValue (icicle);
-			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "callActivityOnCreate", "(Landroid/app/Activity;Landroid/os/Bundle;)V"), __args);
-		}
+		public void CallActivityOnCreate (Activity activity, Bundle icicle) => CallActivityMethod ("callActivityOnCreate", activity, icicle);
 
 		[Register ("callActivityOnPostCreate", "(Landroid/app/Activity;Landroid/os/Bundle;)V", "")]
-		public unsafe void CallActivityOnPostCreate (Activity activity, Bundle icicle)
+		public void CallActivityOnPostCreate (Activity activity, Bundle icicle) => CallActivityMethod ("callActivityOnPostCreate", activity, icicle);
+
+		unsafe void CallActivityMethod (string name, Activity activity, Bundle icicle)
 		{
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (activity);
 			__args [1] = new JValue (icicle);
-			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "callActivityOnPostCreate", "(Landroid/app/Activity;Landroid/os/Bundle;)V"), __args);
+			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, name, "(Landroid/app/Activity;Landroid/os/Bundle;)V"), __args);
 		}
 	}
 }
