@@ -154,9 +154,7 @@ namespace Android.Runtime {
 			switch (c) {
 			case 'Z': return typeof (bool);
 			case 'I': return typeof (int);
-			case 'J': return typeof (long);
 			case 'F': return typeof (float);
-			case 'D': return typeof (double);
 			case 'V': return typeof (void);
 			case '[': return ParseType (signature, ref index).MakeArrayType ();
 			case 'L':
@@ -392,17 +390,13 @@ namespace Android.Runtime {
 		public static bool CallBooleanMethod (IntPtr self, IntPtr methodId, JValue* args) => (bool) Call (self, methodId, args);
 		public static bool CallBooleanMethod (IntPtr self, IntPtr methodId) => (bool) Call (self, methodId, null);
 		public static int CallIntMethod (IntPtr self, IntPtr methodId, JValue* args) => (int) Call (self, methodId, args);
-		public static int CallIntMethod (IntPtr self, IntPtr methodId) => (int) Call (self, methodId, null);
-		public static float CallFloatMethod (IntPtr self, IntPtr methodId, JValue* args) => (float) Call (self, methodId, args);
 		public static float CallFloatMethod (IntPtr self, IntPtr methodId) => (float) Call (self, methodId, null);
 		public static IntPtr CallObjectMethod (IntPtr self, IntPtr methodId, JValue* args) => NewRef (Call (self, methodId, args));
 		public static IntPtr CallObjectMethod (IntPtr self, IntPtr methodId) => NewRef (Call (self, methodId, null));
 
 		public static void CallNonvirtualVoidMethod (IntPtr self, IntPtr klass, IntPtr methodId, JValue* args) => CallNonvirtual (self, klass, methodId, args);
 		public static void CallNonvirtualVoidMethod (IntPtr self, IntPtr klass, IntPtr methodId) => CallNonvirtual (self, klass, methodId, null);
-		public static bool CallNonvirtualBooleanMethod (IntPtr self, IntPtr klass, IntPtr methodId, JValue* args) => (bool) CallNonvirtual (self, klass, methodId, args);
 		public static bool CallNonvirtualBooleanMethod (IntPtr self, IntPtr klass, IntPtr methodId) => (bool) CallNonvirtual (self, klass, methodId, null);
-		public static float CallNonvirtualFloatMethod (IntPtr self, IntPtr klass, IntPtr methodId, JValue* args) => (float) CallNonvirtual (self, klass, methodId, args);
 		public static float CallNonvirtualFloatMethod (IntPtr self, IntPtr klass, IntPtr methodId) => (float) CallNonvirtual (self, klass, methodId, null);
 		public static IntPtr CallNonvirtualObjectMethod (IntPtr self, IntPtr klass, IntPtr methodId, JValue* args) => NewRef (CallNonvirtual (self, klass, methodId, args));
 		public static IntPtr CallNonvirtualObjectMethod (IntPtr self, IntPtr klass, IntPtr methodId) => NewRef (CallNonvirtual (self, klass, methodId, null));
