@@ -156,7 +156,7 @@ namespace Polar.Mobile.Droid.PriveBex {
 			global::Polar.Mobile.Droid.Resource.Dimension.shadow_width = 2131296260;
 			global::Polar.Mobile.Droid.Resource.Dimension.slidingmenu_offset = 2131296259;
 			// Drawables use type byte 0x02 and run from entry 0 at 2130837504 upward. Entries 57,
-			// 58 and 90 (Logo, LogoHeader, Splash) are in the app table below but are not copied
+			// 58 and 86 (Logo, LogoHeader, Splash) are in the app table below but are not copied
 			// here.
 			global::Polar.Mobile.Droid.Resource.Drawable.account_icon = 2130837504;
 			global::Polar.Mobile.Droid.Resource.Drawable.actionbar_bg = 2130837505;
