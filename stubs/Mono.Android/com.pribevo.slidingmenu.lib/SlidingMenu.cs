@@ -1,6 +1,7 @@
-// Java side (the phone), a small working replacement of the sliding-menu library that the 003_Com
-// binding wraps (a real build takes it from the binding's jar): the menu, its behind view with the
-// left-menu policy, the canvas transformers and the three activities sharing one helper.
+// Java side (the phone), a small working replacement of the sliding-menu library that the
+// Com.Pribevo.Slidingmenu.Lib binding wraps (a real build takes it from the binding's jar): the
+// menu, its behind view with the left-menu policy, the canvas transformers and the three
+// activities sharing one helper.
 using System;
 using android.app;
 using android.content;

@@ -1,6 +1,6 @@
 // Java side (the phone), a small working replacement of the text-fitting widget library that the
-// 001_ME binding wraps (a real build takes it from the binding's jar). Sizes are pixels; a call
-// with a unit converts it by the device's display.
+// ME.Fennorel.Widget binding wraps (a real build takes it from the binding's jar). Sizes are
+// pixels; a call with a unit converts it by the device's display.
 using System.Collections.Generic;
 using android.content;
 using android.content.res;
