@@ -100,8 +100,7 @@ namespace Com.Pribevo.Slidingmenu.Lib
 		{
 			CanvasTransformerBuilder __this = global::Java.Lang.Object.GetObject<CanvasTransformerBuilder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Views.Animations.IInterpolator p4 = global::Java.Lang.Object.GetObject<global::Android.Views.Animations.IInterpolator> (native_p4, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Rotate (p0, p1, p2, p3, p4));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.Rotate (p0, p1, p2, p3, p4));
 		}
 
 		static IntPtr id_rotate_IIIILandroid_view_animation_Interpolator_;
@@ -118,12 +117,10 @@ namespace Com.Pribevo.Slidingmenu.Lib
 				__args [2] = new JValue (p2);
 				__args [3] = new JValue (p3);
 				__args [4] = new JValue (p4);
-				global::Com.Pribevo.Slidingmenu.Lib.SlidingMenu.ICanvasTransformer __ret;
 				if (GetType () == ThresholdType)
-					__ret = global::Java.Lang.Object.GetObject<global::Com.Pribevo.Slidingmenu.Lib.SlidingMenu.ICanvasTransformer> (JNIEnv.CallObjectMethod  (Handle, id_rotate_IIIILandroid_view_animation_Interpolator_, __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Pribevo.Slidingmenu.Lib.SlidingMenu.ICanvasTransformer> (JNIEnv.CallObjectMethod  (Handle, id_rotate_IIIILandroid_view_animation_Interpolator_, __args), JniHandleOwnership.TransferLocalRef);
 				else
-					__ret = global::Java.Lang.Object.GetObject<global::Com.Pribevo.Slidingmenu.Lib.SlidingMenu.ICanvasTransformer> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "rotate", "(IIIILandroid/view/animation/Interpolator;)Lcom/pribevo/slidingmenu/lib/SlidingMenu$CanvasTransformer;"), __args), JniHandleOwnership.TransferLocalRef);
-				return __ret;
+					return global::Java.Lang.Object.GetObject<global::Com.Pribevo.Slidingmenu.Lib.SlidingMenu.ICanvasTransformer> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "rotate", "(IIIILandroid/view/animation/Interpolator;)Lcom/pribevo/slidingmenu/lib/SlidingMenu$CanvasTransformer;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -175,8 +172,7 @@ namespace Com.Pribevo.Slidingmenu.Lib
 		{
 			CanvasTransformerBuilder __this = global::Java.Lang.Object.GetObject<CanvasTransformerBuilder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Views.Animations.IInterpolator p4 = global::Java.Lang.Object.GetObject<global::Android.Views.Animations.IInterpolator> (native_p4, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Translate (p0, p1, p2, p3, p4));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.Translate (p0, p1, p2, p3, p4));
 		}
 
 		static IntPtr id_translate_IIIILandroid_view_animation_Interpolator_;
@@ -193,12 +189,10 @@ namespace Com.Pribevo.Slidingmenu.Lib
 				__args [2] = new JValue (p2);
 				__args [3] = new JValue (p3);
 				__args [4] = new JValue (p4);
-				global::Com.Pribevo.Slidingmenu.Lib.SlidingMenu.ICanvasTransformer __ret;
 				if (GetType () == ThresholdType)
-					__ret = global::Java.Lang.Object.GetObject<global::Com.Pribevo.Slidingmenu.Lib.SlidingMenu.ICanvasTransformer> (JNIEnv.CallObjectMethod  (Handle, id_translate_IIIILandroid_view_animation_Interpolator_, __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Pribevo.Slidingmenu.Lib.SlidingMenu.ICanvasTransformer> (JNIEnv.CallObjectMethod  (Handle, id_translate_IIIILandroid_view_animation_Interpolator_, __args), JniHandleOwnership.TransferLocalRef);
 				else
-					__ret = global::Java.Lang.Object.GetObject<global::Com.Pribevo.Slidingmenu.Lib.SlidingMenu.ICanvasTransformer> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "translate", "(IIIILandroid/view/animation/Interpolator;)Lcom/pribevo/slidingmenu/lib/SlidingMenu$CanvasTransformer;"), __args), JniHandleOwnership.TransferLocalRef);
-				return __ret;
+					return global::Java.Lang.Object.GetObject<global::Com.Pribevo.Slidingmenu.Lib.SlidingMenu.ICanvasTransformer> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "translate", "(IIIILandroid/view/animation/Interpolator;)Lcom/pribevo/slidingmenu/lib/SlidingMenu$CanvasTransformer;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -252,8 +246,7 @@ namespace Com.Pribevo.Slidingmenu.Lib
 		{
 			CanvasTransformerBuilder __this = global::Java.Lang.Object.GetObject<CanvasTransformerBuilder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Views.Animations.IInterpolator p6 = global::Java.Lang.Object.GetObject<global::Android.Views.Animations.IInterpolator> (native_p6, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Zoom (p0, p1, p2, p3, p4, p5, p6));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.Zoom (p0, p1, p2, p3, p4, p5, p6));
 		}
 
 		static IntPtr id_zoom_IIIIIILandroid_view_animation_Interpolator_;
@@ -272,12 +265,10 @@ namespace Com.Pribevo.Slidingmenu.Lib
 				__args [4] = new JValue (p4);
 				__args [5] = new JValue (p5);
 				__args [6] = new JValue (p6);
-				global::Com.Pribevo.Slidingmenu.Lib.SlidingMenu.ICanvasTransformer __ret;
 				if (GetType () == ThresholdType)
-					__ret = global::Java.Lang.Object.GetObject<global::Com.Pribevo.Slidingmenu.Lib.SlidingMenu.ICanvasTransformer> (JNIEnv.CallObjectMethod  (Handle, id_zoom_IIIIIILandroid_view_animation_Interpolator_, __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Pribevo.Slidingmenu.Lib.SlidingMenu.ICanvasTransformer> (JNIEnv.CallObjectMethod  (Handle, id_zoom_IIIIIILandroid_view_animation_Interpolator_, __args), JniHandleOwnership.TransferLocalRef);
 				else
-					__ret = global::Java.Lang.Object.GetObject<global::Com.Pribevo.Slidingmenu.Lib.SlidingMenu.ICanvasTransformer> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "zoom", "(IIIIIILandroid/view/animation/Interpolator;)Lcom/pribevo/slidingmenu/lib/SlidingMenu$CanvasTransformer;"), __args), JniHandleOwnership.TransferLocalRef);
-				return __ret;
+					return global::Java.Lang.Object.GetObject<global::Com.Pribevo.Slidingmenu.Lib.SlidingMenu.ICanvasTransformer> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "zoom", "(IIIIIILandroid/view/animation/Interpolator;)Lcom/pribevo/slidingmenu/lib/SlidingMenu$CanvasTransformer;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}

@@ -178,8 +178,7 @@ namespace Com.Pribevo.Slidingmenu.Lib {
             var __this = Java.Lang.Object.GetObject<IMenuInterface> (jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer);
             var p0 = Java.Lang.Object.GetObject<CustomViewBehind> (native_p0, Android.Runtime.JniHandleOwnership.DoNotTransfer);
             var p1 = Java.Lang.Object.GetObject<Android.Views.View> (native_p1, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-            var __ret = __this.GetAbsLeftBound (p0, p1);
-            return __ret;
+            return __this.GetAbsLeftBound (p0, p1);
         }
 
         public unsafe int GetAbsLeftBound (CustomViewBehind p0, Android.Views.View p1)
@@ -189,8 +188,7 @@ namespace Com.Pribevo.Slidingmenu.Lib {
             Android.Runtime.JValue* __args = stackalloc Android.Runtime.JValue [2];
             __args [0] = new Android.Runtime.JValue (p0);
             __args [1] = new Android.Runtime.JValue (p1);
-            var __rm = Android.Runtime.JNIEnv.CallIntMethod (this.Handle, id_getAbsLeftBound_Lcom_pribevo_slidingmenu_lib_CustomViewBehind_Landroid_view_View_, __args);
-            return __rm;
+            return Android.Runtime.JNIEnv.CallIntMethod (this.Handle, id_getAbsLeftBound_Lcom_pribevo_slidingmenu_lib_CustomViewBehind_Landroid_view_View_, __args);
         }
 
         static Delegate GetGetAbsRightBound_Lcom_pribevo_slidingmenu_lib_CustomViewBehind_Landroid_view_View_Handler ()
@@ -209,8 +207,7 @@ namespace Com.Pribevo.Slidingmenu.Lib {
             var __this = Java.Lang.Object.GetObject<IMenuInterface> (jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer);
             var p0 = Java.Lang.Object.GetObject<CustomViewBehind> (native_p0, Android.Runtime.JniHandleOwnership.DoNotTransfer);
             var p1 = Java.Lang.Object.GetObject<Android.Views.View> (native_p1, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-            var __ret = __this.GetAbsRightBound (p0, p1);
-            return __ret;
+            return __this.GetAbsRightBound (p0, p1);
         }
 
         public unsafe int GetAbsRightBound (CustomViewBehind p0, Android.Views.View p1)
@@ -220,8 +217,7 @@ namespace Com.Pribevo.Slidingmenu.Lib {
             Android.Runtime.JValue* __args = stackalloc Android.Runtime.JValue [2];
             __args [0] = new Android.Runtime.JValue (p0);
             __args [1] = new Android.Runtime.JValue (p1);
-            var __rm = Android.Runtime.JNIEnv.CallIntMethod (this.Handle, id_getAbsRightBound_Lcom_pribevo_slidingmenu_lib_CustomViewBehind_Landroid_view_View_, __args);
-            return __rm;
+            return Android.Runtime.JNIEnv.CallIntMethod (this.Handle, id_getAbsRightBound_Lcom_pribevo_slidingmenu_lib_CustomViewBehind_Landroid_view_View_, __args);
         }
 
         static Delegate GetGetMenuLeft_Lcom_pribevo_slidingmenu_lib_CustomViewBehind_Landroid_view_View_Handler ()
@@ -240,8 +236,7 @@ namespace Com.Pribevo.Slidingmenu.Lib {
             var __this = Java.Lang.Object.GetObject<IMenuInterface> (jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer);
             var p0 = Java.Lang.Object.GetObject<CustomViewBehind> (native_p0, Android.Runtime.JniHandleOwnership.DoNotTransfer);
             var p1 = Java.Lang.Object.GetObject<Android.Views.View> (native_p1, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-            var __ret = __this.GetMenuLeft (p0, p1);
-            return __ret;
+            return __this.GetMenuLeft (p0, p1);
         }
 
         public unsafe int GetMenuLeft (CustomViewBehind p0, Android.Views.View p1)
@@ -251,8 +246,7 @@ namespace Com.Pribevo.Slidingmenu.Lib {
             Android.Runtime.JValue* __args = stackalloc Android.Runtime.JValue [2];
             __args [0] = new Android.Runtime.JValue (p0);
             __args [1] = new Android.Runtime.JValue (p1);
-            var __rm = Android.Runtime.JNIEnv.CallIntMethod (this.Handle, id_getMenuLeft_Lcom_pribevo_slidingmenu_lib_CustomViewBehind_Landroid_view_View_, __args);
-            return __rm;
+            return Android.Runtime.JNIEnv.CallIntMethod (this.Handle, id_getMenuLeft_Lcom_pribevo_slidingmenu_lib_CustomViewBehind_Landroid_view_View_, __args);
         }
 
         static Delegate GetMarginTouchAllowed_Landroid_view_View_IIHandler ()
@@ -271,8 +265,7 @@ namespace Com.Pribevo.Slidingmenu.Lib {
         {
             var __this = Java.Lang.Object.GetObject<IMenuInterface> (jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer);
             var p0 = Java.Lang.Object.GetObject<Android.Views.View> (native_p0, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-            var __ret = __this.MarginTouchAllowed (p0, p1, p2);
-            return __ret;
+            return __this.MarginTouchAllowed (p0, p1, p2);
         }
 
         public unsafe bool MarginTouchAllowed (Android.Views.View p0, int p1, int p2)
@@ -283,8 +276,7 @@ namespace Com.Pribevo.Slidingmenu.Lib {
             __args [0] = new Android.Runtime.JValue (p0);
             __args [1] = new Android.Runtime.JValue (p1);
             __args [2] = new Android.Runtime.JValue (p2);
-            var __rm = Android.Runtime.JNIEnv.CallBooleanMethod (this.Handle, id_marginTouchAllowed_Landroid_view_View_II, __args);
-            return __rm;
+            return Android.Runtime.JNIEnv.CallBooleanMethod (this.Handle, id_marginTouchAllowed_Landroid_view_View_II, __args);
         }
 
         static Delegate GetMenuClosedSlideAllowed_IHandler ()
@@ -309,8 +301,7 @@ namespace Com.Pribevo.Slidingmenu.Lib {
                 id_menuClosedSlideAllowed_I = Android.Runtime.JNIEnv.GetMethodID (class_ref, "menuClosedSlideAllowed", "(I)Z");
             Android.Runtime.JValue* __args = stackalloc Android.Runtime.JValue [1];
             __args [0] = new Android.Runtime.JValue (p0);
-            var __rm = Android.Runtime.JNIEnv.CallBooleanMethod (this.Handle, id_menuClosedSlideAllowed_I, __args);
-            return __rm;
+            return Android.Runtime.JNIEnv.CallBooleanMethod (this.Handle, id_menuClosedSlideAllowed_I, __args);
         }
 
         static Delegate GetMenuOpenSlideAllowed_IHandler ()
@@ -335,8 +326,7 @@ namespace Com.Pribevo.Slidingmenu.Lib {
                 id_menuOpenSlideAllowed_I = Android.Runtime.JNIEnv.GetMethodID (class_ref, "menuOpenSlideAllowed", "(I)Z");
             Android.Runtime.JValue* __args = stackalloc Android.Runtime.JValue [1];
             __args [0] = new Android.Runtime.JValue (p0);
-            var __rm = Android.Runtime.JNIEnv.CallBooleanMethod (this.Handle, id_menuOpenSlideAllowed_I, __args);
-            return __rm;
+            return Android.Runtime.JNIEnv.CallBooleanMethod (this.Handle, id_menuOpenSlideAllowed_I, __args);
         }
 
         static Delegate GetMenuOpenTouchAllowed_Landroid_view_View_IIHandler ()
@@ -355,8 +345,7 @@ namespace Com.Pribevo.Slidingmenu.Lib {
         {
             var __this = Java.Lang.Object.GetObject<IMenuInterface> (jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer);
             var p0 = Java.Lang.Object.GetObject<Android.Views.View> (native_p0, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-            var __ret = __this.MenuOpenTouchAllowed (p0, p1, p2);
-            return __ret;
+            return __this.MenuOpenTouchAllowed (p0, p1, p2);
         }
 
         public unsafe bool MenuOpenTouchAllowed (Android.Views.View p0, int p1, int p2)
@@ -367,8 +356,7 @@ namespace Com.Pribevo.Slidingmenu.Lib {
             __args [0] = new Android.Runtime.JValue (p0);
             __args [1] = new Android.Runtime.JValue (p1);
             __args [2] = new Android.Runtime.JValue (p2);
-            var __rm = Android.Runtime.JNIEnv.CallBooleanMethod (this.Handle, id_menuOpenTouchAllowed_Landroid_view_View_II, __args);
-            return __rm;
+            return Android.Runtime.JNIEnv.CallBooleanMethod (this.Handle, id_menuOpenTouchAllowed_Landroid_view_View_II, __args);
         }
 
         static Delegate GetMenuTouchInQuickReturn_Landroid_view_View_IIHandler ()
@@ -387,8 +375,7 @@ namespace Com.Pribevo.Slidingmenu.Lib {
         {
             var __this = Java.Lang.Object.GetObject<IMenuInterface> (jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer);
             var p0 = Java.Lang.Object.GetObject<Android.Views.View> (native_p0, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-            var __ret = __this.MenuTouchInQuickReturn (p0, p1, p2);
-            return __ret;
+            return __this.MenuTouchInQuickReturn (p0, p1, p2);
         }
 
         public unsafe bool MenuTouchInQuickReturn (Android.Views.View p0, int p1, int p2)
@@ -399,8 +386,7 @@ namespace Com.Pribevo.Slidingmenu.Lib {
             __args [0] = new Android.Runtime.JValue (p0);
             __args [1] = new Android.Runtime.JValue (p1);
             __args [2] = new Android.Runtime.JValue (p2);
-            var __rm = Android.Runtime.JNIEnv.CallBooleanMethod (this.Handle, id_menuTouchInQuickReturn_Landroid_view_View_II, __args);
-            return __rm;
+            return Android.Runtime.JNIEnv.CallBooleanMethod (this.Handle, id_menuTouchInQuickReturn_Landroid_view_View_II, __args);
         }
 
         static Delegate GetScrollBehindTo_IILcom_pribevo_slidingmenu_lib_CustomViewBehind_FHandler ()
